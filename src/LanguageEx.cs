@@ -896,16 +896,17 @@ namespace CYSAREX.Base
             {
                 return LanguageTypes.None;
             }
-            // The input and the table values are both lowered the same way before comparing. This
+            // The input and the table values are both lowered the same way, with the invariant
+            // culture so that a Turkish "I" stays "i", before comparing. This
             // is what makes the match case-insensitive, and it is why the table's own
             // capitalisation, such as "Latn" or "CHS", does not matter for lookup.
-            var lname = langName.ToLower();
+            var lname = langName.ToLowerInvariant();
             // Rebuilt from the table on every call, together with the two derived lookups below,
             // so each call costs several passes over the full table. ToDictionary throws
             // ArgumentException when two keys collide. Two codes in the table that differ only in
             // letter case would therefore make every non-empty call fail here, not just calls for
             // those codes.
-            var langNamesDictLower = _langNamesDict.ToDictionary(o => o.Value.ToLower(), o => o.Key);
+            var langNamesDictLower = _langNamesDict.ToDictionary(o => o.Value.ToLowerInvariant(), o => o.Key);
             // The exact dashed form is tried first. Input already written as a standard code
             // therefore never pays for building the two derived maps.
             if (langNamesDictLower.ContainsKey(lname))

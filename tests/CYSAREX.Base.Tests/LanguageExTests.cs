@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using Xunit;
 
@@ -13,6 +14,21 @@ namespace CYSAREX.Base.Tests
         public void CodeInAnySeparatorOrCaseGivesLanguage(string code)
         {
             Assert.Equal(LanguageTypes.En_US, code.GetLanguageTypes());
+        }
+
+        [Fact]
+        public void LowerCaseCodeMatchesUnderTurkishCulture()
+        {
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("tr-TR");
+            try
+            {
+                Assert.Equal(LanguageTypes.Pa_IN, "pa-in".GetLanguageTypes());
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Theory]
