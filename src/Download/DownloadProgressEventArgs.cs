@@ -41,7 +41,7 @@ namespace CYSAREX.Base.Download
             // The speed is passed through unchanged. Its unit is set by whoever raises the event.
             this.Speed = speed;
             //计算下载进度百分比
-            this.ProgressPercentage = totalBytes > 0 ? ((double)bytesReceived / (double)totalBytes) * 100.0 : 0;
+            this.ProgressPercentage = totalBytes > 0 ? ((double)bytesReceived / totalBytes) * 100.0 : 0;
         }
     }
 }
